@@ -24,17 +24,17 @@ namespace BYOCInterface.Tests
         /// Runs act while a timer answers each modal box it opens: a message box is closed and its
         /// text kept; a file dialog gets file typed in (cancelled when file is null).
         /// </summary>
-        public static List<string> Boxes(Action act, string file = null)
+        internal static List<string> Boxes(Action act, string file = null)
         {
             var seen = new List<string>();
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && !(f is frmMain) && !(f is HW_window));
+                Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !(f is frmMain) && !(f is HW_window));
                 if (box == null)
                     return;
                 var controls = All(box).ToList();
-                ComboBox name = controls.OfType<ComboBox>().FirstOrDefault();
+                ComboBox name = controls.OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
                 if (name == null)
                 {
                     seen.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
@@ -62,19 +62,24 @@ namespace BYOCInterface.Tests
             }
         }
 
-        public static Control Find(Control form, string name)
+        internal static Control Find(Control form, string name)
         {
             return form.Controls.Find(name, true)[0];
         }
 
         /// <summary>Raises an event of a control, e.g. "Click", through its protected On method.</summary>
-        public static void Raise(Control form, string name, string evt = "Click")
+        internal static void Raise(Control form, string name, string evt = "Click")
         {
             typeof(Control).GetMethod("On" + evt, BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(Find(form, name), new object[] { EventArgs.Empty });
         }
 
-        public static frmMain Start(out List<string> seen)
+        internal static HW_window Hw(frmMain form)
+        {
+            return (HW_window)typeof(frmMain).GetField("HW_win", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        internal static frmMain Start(out List<string> seen)
         {
             frmMain form = null;
             seen = Boxes(() => { form = new frmMain(); form.Show(); });
@@ -100,7 +105,7 @@ namespace BYOCInterface.Tests
             Find(form, "Rdbk3").Text = "0000ABCD";
             List<string> seen = Boxes(() => Raise(form, "buttonHW_win"));
 
-            HW_window hw = Application.OpenForms.OfType<HW_window>().Single();
+            HW_window hw = Hw(form);
             Assert.Empty(seen);
             Assert.NotNull(hw.HW_picture.Image);
             Assert.Equal("0000ABCD", hw.Rdbk3.Text);
