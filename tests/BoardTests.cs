@@ -18,13 +18,15 @@ namespace BYOCInterface.Tests
     /// </summary>
     public class BoardTests : IDisposable
     {
-        readonly string link = Path.Combine(Path.GetTempPath(), "byoc-test-" + Guid.NewGuid().ToString("N"));
+        readonly string folder = Path.Combine(Path.GetTempPath(), "byoc-test-" + Guid.NewGuid().ToString("N"));
+        readonly string link;
         readonly Process board;
         readonly frmMain form;
 
         public BoardTests()
         {
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            link = Directory.CreateDirectory(folder).FullName + "/board";
             string script = Path.GetFullPath("../../../../stubs/board.py");
             board = Process.Start(new ProcessStartInfo("python3", script + " " + link) { UseShellExecute = false, RedirectStandardOutput = true });
             board.BeginOutputReadLine();
@@ -40,7 +42,7 @@ namespace BYOCInterface.Tests
             form.Close();
             board.Kill();
             board.WaitForExit();
-            File.Delete(link);
+            Directory.Delete(folder, true);
         }
 
         static string Reversed(string hex) => new string(hex.Reverse().ToArray());
@@ -49,7 +51,7 @@ namespace BYOCInterface.Tests
 
         string Temp(string name, string text)
         {
-            string path = link + name;
+            string path = Path.Combine(folder, name);
             File.WriteAllText(path, text);
             return path;
         }
@@ -81,7 +83,7 @@ namespace BYOCInterface.Tests
         [Fact]
         public void LoadSendsTheCommandFileWithoutItsComments()
         {
-            string file = Temp(".txt", "# a program\n" + WriteCommand("00400000", "3C041001") + "   # lui\n# was " + WriteCommand("00400000", "DEADBEEF") + "\n"
+            string file = Temp("commands.txt", "# a program\n" + WriteCommand("00400000", "3C041001") + "   # lui\n# was " + WriteCommand("00400000", "DEADBEEF") + "\n"
                 + WriteCommand("00400004", "34840004") + " " + WriteCommand("00400008", "8C85FFFC") + "#two\n");
 
             Assert.Equal(new[] { "dialog", "No file selected, try again." }, Boxes(() => Raise(form, "btnLoadBYOCFile")));
@@ -179,8 +181,8 @@ namespace BYOCInterface.Tests
         [Fact]
         public void CompareFileChecksEachStep()
         {
-            string failing = Temp("f.dat", "header\nheader\nheader\n" + Row("00400004", "0") + Row("00400008", "0001"));
-            string passing = Temp("p.dat", "header\nheader\nheader\n" + Row("00400004", "0"));
+            string failing = Temp("failing.dat", "header\nheader\nheader\n" + Row("00400004", "0") + Row("00400008", "0001"));
+            string passing = Temp("passing.dat", "header\nheader\nheader\n" + Row("00400004", "0"));
             Raise(form, "ResetButton");
             Assert.Equal(new[] { "dialog" }, Boxes(() => Raise(form, "ChooseCompareFile"), failing));
             Step();
