@@ -67,7 +67,7 @@ namespace BYOCInterface.Tests
         {
             Find(form, "readAddress").Text = address;
             Raise(form, "btnReadFromBYOC");
-            return Find(form, "dataReadFromBYOC_hex").Text;
+            return Text("dataReadFromBYOC_hex");
         }
 
         void Step(string count = "1")
@@ -79,6 +79,8 @@ namespace BYOCInterface.Tests
         HW_window Hw => StartTests.Hw(form);
 
         string Text(string name) => Find(form, name).Text;
+
+        string[] PCHistory() => new[] { Hw.PC0, Hw.PC1, Hw.PC2, Hw.PC3, Hw.PC4 }.Select(l => l.Text).ToArray();
 
         [Fact]
         public void LoadSendsTheCommandFileWithoutItsComments()
@@ -136,8 +138,7 @@ namespace BYOCInterface.Tests
             Assert.Equal("8C85FFFC", Text("Rdbk1"));
             Assert.Equal("91150109", Hw.Rdbk12.Text);
             Assert.All(Enumerable.Range(0, 16), k => Assert.Equal(Color.Black, Find(form, "Rdbk" + k).ForeColor));
-            Assert.Equal(new[] { "00400000", "00000000", "00000000", "00000000", "00000000" },
-                new[] { Hw.PC0, Hw.PC1, Hw.PC2, Hw.PC3, Hw.PC4 }.Select(l => l.Text));
+            Assert.Equal(new[] { "00400000", "00000000", "00000000", "00000000", "00000000" }, PCHistory());
             Assert.Equal("inst: lw, $5, -4($4)", Find(Hw, "disAssembly").Text);
             Assert.Equal(" pID signals \n ==================\n Rs_values  =  17\n Rt_values  =  18\n Rd_values  =  19"
                 + "\n Function_code   = 42\n RegWrite   = 1\n Rs_equals_Rt = 1", Find(Hw, "pID_signals").Text);
@@ -156,8 +157,7 @@ namespace BYOCInterface.Tests
 
             Assert.Equal("4", Text("noOfStepsDone"));
             Assert.Equal("00400010", Text("Rdbk0"));
-            Assert.Equal(new[] { "00400010", "0040000C", "00400008", "00400004", "00400000" },
-                new[] { Hw.PC0, Hw.PC1, Hw.PC2, Hw.PC3, Hw.PC4 }.Select(l => l.Text));
+            Assert.Equal(new[] { "00400010", "0040000C", "00400008", "00400004", "00400000" }, PCHistory());
         }
 
         [Fact]
