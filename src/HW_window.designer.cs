@@ -63,7 +63,7 @@ namespace BYOCInterface
             this.Rdbk0.Location = new System.Drawing.Point(861, 31);
             this.Rdbk0.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.Rdbk0.Name = "Rdbk0";
-            this.Rdbk0.Size = new System.Drawing.Size(94, 17);
+            this.Rdbk0.Size = new System.Drawing.Size(94, 18);
             this.Rdbk0.TabIndex = 14;
             this.Rdbk0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -74,7 +74,7 @@ namespace BYOCInterface
             this.Rdbk1.Location = new System.Drawing.Point(861, 64);
             this.Rdbk1.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.Rdbk1.Name = "Rdbk1";
-            this.Rdbk1.Size = new System.Drawing.Size(94, 17);
+            this.Rdbk1.Size = new System.Drawing.Size(94, 18);
             this.Rdbk1.TabIndex = 15;
             this.Rdbk1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -85,7 +85,7 @@ namespace BYOCInterface
             this.Rdbk3.Location = new System.Drawing.Point(861, 129);
             this.Rdbk3.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.Rdbk3.Name = "Rdbk3";
-            this.Rdbk3.Size = new System.Drawing.Size(94, 17);
+            this.Rdbk3.Size = new System.Drawing.Size(94, 18);
             this.Rdbk3.TabIndex = 17;
             this.Rdbk3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -96,7 +96,7 @@ namespace BYOCInterface
             this.Rdbk2.Location = new System.Drawing.Point(861, 96);
             this.Rdbk2.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.Rdbk2.Name = "Rdbk2";
-            this.Rdbk2.Size = new System.Drawing.Size(94, 17);
+            this.Rdbk2.Size = new System.Drawing.Size(94, 18);
             this.Rdbk2.TabIndex = 16;
             this.Rdbk2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -107,7 +107,7 @@ namespace BYOCInterface
             this.Rdbk7.Location = new System.Drawing.Point(861, 257);
             this.Rdbk7.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.Rdbk7.Name = "Rdbk7";
-            this.Rdbk7.Size = new System.Drawing.Size(94, 17);
+            this.Rdbk7.Size = new System.Drawing.Size(94, 18);
             this.Rdbk7.TabIndex = 21;
             this.Rdbk7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -118,7 +118,7 @@ namespace BYOCInterface
             this.Rdbk6.Location = new System.Drawing.Point(861, 225);
             this.Rdbk6.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.Rdbk6.Name = "Rdbk6";
-            this.Rdbk6.Size = new System.Drawing.Size(94, 17);
+            this.Rdbk6.Size = new System.Drawing.Size(94, 18);
             this.Rdbk6.TabIndex = 20;
             this.Rdbk6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -129,7 +129,7 @@ namespace BYOCInterface
             this.Rdbk5.Location = new System.Drawing.Point(861, 193);
             this.Rdbk5.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.Rdbk5.Name = "Rdbk5";
-            this.Rdbk5.Size = new System.Drawing.Size(94, 17);
+            this.Rdbk5.Size = new System.Drawing.Size(94, 18);
             this.Rdbk5.TabIndex = 19;
             this.Rdbk5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -140,7 +140,7 @@ namespace BYOCInterface
             this.Rdbk4.Location = new System.Drawing.Point(861, 161);
             this.Rdbk4.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.Rdbk4.Name = "Rdbk4";
-            this.Rdbk4.Size = new System.Drawing.Size(94, 17);
+            this.Rdbk4.Size = new System.Drawing.Size(94, 18);
             this.Rdbk4.TabIndex = 18;
             this.Rdbk4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -151,7 +151,7 @@ namespace BYOCInterface
             this.Rdbk15.Location = new System.Drawing.Point(861, 513);
             this.Rdbk15.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.Rdbk15.Name = "Rdbk15";
-            this.Rdbk15.Size = new System.Drawing.Size(94, 17);
+            this.Rdbk15.Size = new System.Drawing.Size(94, 18);
             this.Rdbk15.TabIndex = 29;
             this.Rdbk15.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -162,7 +162,7 @@ namespace BYOCInterface
             this.Rdbk14.Location = new System.Drawing.Point(861, 481);
             this.Rdbk14.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.Rdbk14.Name = "Rdbk14";
-            this.Rdbk14.Size = new System.Drawing.Size(94, 17);
+            this.Rdbk14.Size = new System.Drawing.Size(94, 18);
             this.Rdbk14.TabIndex = 28;
             this.Rdbk14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -173,7 +173,7 @@ namespace BYOCInterface
             this.Rdbk13.Location = new System.Drawing.Point(861, 449);
             this.Rdbk13.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.Rdbk13.Name = "Rdbk13";
-            this.Rdbk13.Size = new System.Drawing.Size(94, 17);
+            this.Rdbk13.Size = new System.Drawing.Size(94, 18);
             this.Rdbk13.TabIndex = 27;
             this.Rdbk13.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -184,7 +184,7 @@ namespace BYOCInterface
             this.Rdbk12.Location = new System.Drawing.Point(861, 417);
             this.Rdbk12.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.Rdbk12.Name = "Rdbk12";
-            this.Rdbk12.Size = new System.Drawing.Size(94, 17);
+            this.Rdbk12.Size = new System.Drawing.Size(94, 18);
             this.Rdbk12.TabIndex = 26;
             this.Rdbk12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -195,7 +195,7 @@ namespace BYOCInterface
             this.Rdbk11.Location = new System.Drawing.Point(861, 385);
             this.Rdbk11.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.Rdbk11.Name = "Rdbk11";
-            this.Rdbk11.Size = new System.Drawing.Size(94, 17);
+            this.Rdbk11.Size = new System.Drawing.Size(94, 18);
             this.Rdbk11.TabIndex = 25;
             this.Rdbk11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -206,7 +206,7 @@ namespace BYOCInterface
             this.Rdbk10.Location = new System.Drawing.Point(861, 353);
             this.Rdbk10.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.Rdbk10.Name = "Rdbk10";
-            this.Rdbk10.Size = new System.Drawing.Size(94, 17);
+            this.Rdbk10.Size = new System.Drawing.Size(94, 18);
             this.Rdbk10.TabIndex = 24;
             this.Rdbk10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -217,7 +217,7 @@ namespace BYOCInterface
             this.Rdbk9.Location = new System.Drawing.Point(861, 321);
             this.Rdbk9.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.Rdbk9.Name = "Rdbk9";
-            this.Rdbk9.Size = new System.Drawing.Size(94, 17);
+            this.Rdbk9.Size = new System.Drawing.Size(94, 18);
             this.Rdbk9.TabIndex = 23;
             this.Rdbk9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -228,7 +228,7 @@ namespace BYOCInterface
             this.Rdbk8.Location = new System.Drawing.Point(861, 289);
             this.Rdbk8.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.Rdbk8.Name = "Rdbk8";
-            this.Rdbk8.Size = new System.Drawing.Size(94, 17);
+            this.Rdbk8.Size = new System.Drawing.Size(94, 18);
             this.Rdbk8.TabIndex = 22;
             this.Rdbk8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -239,7 +239,7 @@ namespace BYOCInterface
             this.PC0.Location = new System.Drawing.Point(32, 31);
             this.PC0.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.PC0.Name = "PC0";
-            this.PC0.Size = new System.Drawing.Size(94, 17);
+            this.PC0.Size = new System.Drawing.Size(94, 18);
             this.PC0.TabIndex = 30;
             this.PC0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -250,7 +250,7 @@ namespace BYOCInterface
             this.PC1.Location = new System.Drawing.Point(152, 31);
             this.PC1.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.PC1.Name = "PC1";
-            this.PC1.Size = new System.Drawing.Size(94, 17);
+            this.PC1.Size = new System.Drawing.Size(94, 18);
             this.PC1.TabIndex = 31;
             this.PC1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -261,7 +261,7 @@ namespace BYOCInterface
             this.PC2.Location = new System.Drawing.Point(272, 31);
             this.PC2.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.PC2.Name = "PC2";
-            this.PC2.Size = new System.Drawing.Size(94, 17);
+            this.PC2.Size = new System.Drawing.Size(94, 18);
             this.PC2.TabIndex = 32;
             this.PC2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -272,7 +272,7 @@ namespace BYOCInterface
             this.PC3.Location = new System.Drawing.Point(392, 31);
             this.PC3.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.PC3.Name = "PC3";
-            this.PC3.Size = new System.Drawing.Size(94, 17);
+            this.PC3.Size = new System.Drawing.Size(94, 18);
             this.PC3.TabIndex = 33;
             this.PC3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -283,7 +283,7 @@ namespace BYOCInterface
             this.PC4.Location = new System.Drawing.Point(512, 31);
             this.PC4.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.PC4.Name = "PC4";
-            this.PC4.Size = new System.Drawing.Size(94, 17);
+            this.PC4.Size = new System.Drawing.Size(94, 18);
             this.PC4.TabIndex = 34;
             this.PC4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 

@@ -120,6 +120,10 @@ namespace BYOCInterface.Tests
                 Assert.True(hw.ClientRectangle.Contains(r), r + " lies outside the window");
                 Assert.Single(placed, o => o.IntersectsWith(r));
             }
+            // Mono draws no line of text that does not fit whole inside a label.
+            using (Graphics g = hw.CreateGraphics())
+                foreach (Label box in All(hw).OfType<Label>())
+                    Assert.True(g.MeasureString("00400000", box.Font).Height <= box.ClientSize.Height, box.Name + " has no room for a line");
             hw.Close();
             form.Close();
         }
