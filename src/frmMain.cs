@@ -418,11 +418,12 @@ namespace BYOCInterface
         /// </summary>
         private void ResetButton_Click(object sender, EventArgs e)
         {
-            // A hardware window closed by the user is disposed, so it is marked off and its
-            // per-rdbk labels are skipped.
+            // A hardware window closed by the user is disposed, so it is marked off and a new,
+            // hidden one takes the values until "Show HW window" shows it.
             if (HW_win.IsDisposed)
             {
                 HW_win_is_on = false;
+                HW_win = new HW_window();
             }
             SerialPort _serialPort;
             int k;
@@ -580,6 +581,7 @@ namespace BYOCInterface
             if (HW_win.IsDisposed)
             {
                 HW_win_is_on = false;
+                HW_win = new HW_window();
             }
             ToolTip toolTip = new ToolTip();
             for (int j=0; j < int.Parse(noOfSingleStepsVal);j++)

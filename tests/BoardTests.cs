@@ -161,6 +161,21 @@ namespace BYOCInterface.Tests
         }
 
         [Fact]
+        public void ResetAndStepGoOnAfterTheHardwareWindowIsClosed()
+        {
+            Raise(form, "buttonHW_win");
+            Hw.Close();
+            Raise(form, "ResetButton");
+            Assert.Equal("00400000", Text("Rdbk0"));
+            Step();
+            Assert.Equal("00400004", Text("Rdbk0"));
+
+            Raise(form, "buttonHW_win");
+            Assert.True(Hw.Visible);
+            Assert.Equal(new[] { "00400004", "00400000" }, PCHistory().Take(2));
+        }
+
+        [Fact]
         public void RunRunsTheLoadedProgram()
         {
             Write("00400000", "3C041001");
