@@ -189,7 +189,7 @@ namespace BYOCInterface
             _serialPort.Write(data);
             if (closeOnFinish)
             {
-                Task.Delay(CommPortDelay);
+                Task.Delay(CommPortDelay).Wait();
                 _serialPort.Close();
             }
         }
@@ -236,7 +236,7 @@ namespace BYOCInterface
             }
             if (closeOnFinish)
             {
-                Task.Delay(CommPortDelay);
+                Task.Delay(CommPortDelay).Wait();
                 _serialPort.Close();
             }
         }
@@ -309,7 +309,7 @@ namespace BYOCInterface
                         line = commandFile.ReadLine();
                     }
                 }
-                Task.Delay(CommPortDelay);
+                Task.Delay(CommPortDelay).Wait();
                 _serialPort.Close();
             }
             else
@@ -343,7 +343,7 @@ namespace BYOCInterface
             SendToBYOC("x11", _serialPort, false);
             SendToBYOC(reverseActualAddressVal, _serialPort, false);
             ReadFromBYOC(data32bits, 1, _serialPort, false);
-            Task.Delay(CommPortDelay);
+            Task.Delay(CommPortDelay).Wait();
             _serialPort.Close();
             dataReadFromBYOC.Text = data32bits[0].ToString();
             dataReadFromBYOC.Update();
@@ -436,6 +436,7 @@ namespace BYOCInterface
             // The reader is reopened here so checking restarts from the first data row.
             if (fileToCompare != defaultCompareFilename)
             {
+                fileToCompareStreamReader.Close();
                 fileToCompareStreamReader = new StreamReader(fileToCompare);
                 for (k = 0; k < fileToCompareHeaderRows; k++)
                     fileToCompareStreamReader.ReadLine();
@@ -505,7 +506,7 @@ namespace BYOCInterface
             ReadFromBYOC(data32bits, 1, _serialPort, false);
             data_string[15] = convertToHex8String(data32bits[0].ToString("X"));
 
-            Task.Delay(CommPortDelay);
+            Task.Delay(CommPortDelay).Wait();
             // This string is sent after the last read, before the shared port is closed.
             SendToBYOC("yyyyyyyy", _serialPort, false);
             _serialPort.Close();
@@ -650,7 +651,7 @@ namespace BYOCInterface
                 ReadFromBYOC(data32bits, 1, _serialPort, false);
                 data_string[15] = convertToHex8String(data32bits[0].ToString("X"));
 
-                Task.Delay(CommPortDelay);
+                Task.Delay(CommPortDelay).Wait();
                 SendToBYOC("yyyyyyyy", _serialPort, false);
                 _serialPort.Close();
 
@@ -826,7 +827,7 @@ namespace BYOCInterface
             // The first time you go, the folder is the software folder from installation
             if (previousCompareFilename.Equals(""))
             {
-                openFileDialog.FileName = defaultFilename;
+                openFileDialog.FileName = defaultCompareFilename;
             }
             else
             {
@@ -850,6 +851,7 @@ namespace BYOCInterface
                 // AutoCheck is off for this button, so it is checked only from code.
                 radioButton_cmpr.Checked=true;
                 fileToCompare = filename;
+                fileToCompareStreamReader?.Close();
                 fileToCompareStreamReader = new StreamReader(fileToCompare);
                 for (int k = 0; k < fileToCompareHeaderRows;k++)
                     fileToCompareStreamReader.ReadLine();

@@ -117,8 +117,11 @@ namespace BYOCInterface.Tests
         [Fact]
         public void WritePadsShortDataAndAddressToEightDigits()
         {
+            var clock = Stopwatch.StartNew();
             Write("1234", "BEEF");
 
+            // each of the four sends waits commport.txt's 500 ms before it closes its port
+            Assert.True(clock.ElapsedMilliseconds >= 4 * 500, clock.ElapsedMilliseconds + " ms");
             Assert.Equal("BEEF", Read("00001234"));
         }
 
