@@ -168,7 +168,7 @@ namespace BYOCInterface
                     string blabel = "label_" + i.ToString();
                     Control ctrl = this.Controls.Find(blabel, true)[0];
                     string data1 = "---rdbk"+i.ToString()+"---";
-                    ctrl.Text = data1.ToString();
+                    ctrl.Text = data1;
                     ctrl.Update();
                 }
             }
@@ -300,12 +300,9 @@ namespace BYOCInterface
                     string line = commandFile.ReadLine();  //Read the first line of text and display it
                     while (line != null)
                     {
-                        StringBuilder temps = new StringBuilder();
                         string[] parts = line.Split(new char[] { '#' }, 2);
                         string data1 = parts[0].TrimEnd();
-                        temps.Append(data1);
-                        string data = temps.ToString();
-                        SendToBYOC(data, _serialPort, false);
+                        SendToBYOC(data1, _serialPort, false);
                         line = commandFile.ReadLine();
                     }
                 }
@@ -333,7 +330,6 @@ namespace BYOCInterface
             // first, convert the string to an int...
             int som_int = int.Parse(actualAddressVal,
                            System.Globalization.NumberStyles.HexNumber);
-            int int_val = System.Convert.ToInt32(actualAddressVal, 16);
             actualAddressVal = convertToHex8String((som_int+incAdrsStep).ToString("X"));    // rebuild the correct address to the 32 bit form
             reverseActualAddressVal = reverseString(actualAddressVal);  // first reverse the reverseActualAddressVal to convert 
                                                                             // to big Endian before sending
@@ -807,8 +803,6 @@ namespace BYOCInterface
         /// </summary>
         private void RunButton_Click(object sender, EventArgs e)
         {
-            SerialPort _serialPort;
-            _serialPort = new SerialPort(CommPort, 19200, Parity.None, 8, StopBits.Two);
             SendToBYOC("x2030yy");
         }
 
@@ -872,15 +866,13 @@ namespace BYOCInterface
         /// </summary>
         string reverseString(string hexInVal)
         {
-            string hexOutVal = hexInVal;
-            StringBuilder temps2 = new StringBuilder("", hexOutVal.Length);
-            for (int i = hexOutVal.Length - 1; i > -1; i--)
+            StringBuilder temps2 = new StringBuilder("", hexInVal.Length);
+            for (int i = hexInVal.Length - 1; i > -1; i--)
             {
-                temps2.Append(hexOutVal[i]);
+                temps2.Append(hexInVal[i]);
             }
 
-            string back_to_regular = temps2.ToString();
-            return back_to_regular;
+            return temps2.ToString();
         }
         /// <summary>
         /// Left-pads with '0' to eight characters. For example, "1A" becomes "0000001A". A string
@@ -888,19 +880,17 @@ namespace BYOCInterface
         /// </summary>
         string convertToHex8String(string hexInVal)
         {
-            string hexOutVal = hexInVal;
-            StringBuilder temps2 = new StringBuilder("", hexOutVal.Length);
-            for (int i = hexOutVal.Length; i < 8; i++)
+            StringBuilder temps2 = new StringBuilder("", hexInVal.Length);
+            for (int i = hexInVal.Length; i < 8; i++)
             {
                 temps2.Append("0");
             }
-            for (int i = 0; i < hexOutVal.Length; i++)
+            for (int i = 0; i < hexInVal.Length; i++)
             {
-                temps2.Append(hexOutVal[i]);
+                temps2.Append(hexInVal[i]);
             }
 
-            hexOutVal = temps2.ToString();
-            return hexOutVal;
+            return temps2.ToString();
         }
 
         /// <summary>
@@ -999,8 +989,7 @@ namespace BYOCInterface
                 default:
                     break;
                 }
-            string instruction_with_txt = "inst: "+instruction;
-            return (instruction_with_txt);
+            return "inst: "+instruction;
         }
 
         /// <summary>
@@ -1033,8 +1022,7 @@ namespace BYOCInterface
             L_op += "\n RegWrite   = " + RegWrite;
             L_op += "\n Rs_equals_Rt = " + Rs_equals_Rt;
                         
-            string instruction_with_txt = L_op;
-            return (instruction_with_txt);
+            return L_op;
         }
         /// <summary>
         /// Unpacks readback 5: ALUSrcB in bit 28, the two ALUOP bits at bits 9..8, and funct in
@@ -1058,8 +1046,7 @@ namespace BYOCInterface
             L_op += "\n ALUOP_pEX = " + ALUOP_pEX;
             L_op += "\n Funct_pEX = " + Funct_pEX;
                         
-            string instruction_with_txt = L_op;
-            return (instruction_with_txt);
+            return L_op;
         }
         /// <summary>
         /// Readback 12 holds both the pMEM fields in its upper bits and the pWB fields in its lower
@@ -1084,8 +1071,7 @@ namespace BYOCInterface
             L_op += "\n RegWrite_pMEM = " + RegWrite_pMEM;
             L_op += "\n Rd_pMEM = " + Rd_pMEM;
 
-            string instruction_with_txt = L_op;
-            return (instruction_with_txt);
+            return L_op;
         }
 
         /// <summary>
@@ -1109,8 +1095,7 @@ namespace BYOCInterface
             L_op += "\n RegWrite_pWB = " + RegWrite_pWB;
             L_op += "\n Rd_pWB = " + Rd_pWB;
 
-            string instruction_with_txt = L_op;
-            return (instruction_with_txt);
+            return L_op;
         }
 
         /// <summary>
@@ -1261,7 +1246,6 @@ namespace BYOCInterface
             {
                 string blabel = "Rdbk" + k.ToString();
                 Control ctrls = HW_win.Controls.Find(blabel, true)[0];
-                blabel = "Rdbk" + k.ToString();
                 Control ctrl = this.Controls.Find(blabel, true)[0];
                 ctrls.Text = ctrl.Text;
                 ctrls.ForeColor = ctrl.ForeColor;
