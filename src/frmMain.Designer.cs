@@ -863,7 +863,7 @@ namespace BYOCInterface
             this.radioButton_cmpr.TabIndex = 125;
             this.radioButton_cmpr.Text = "stop compare";
             this.radioButton_cmpr.UseVisualStyleBackColor = true;
-            this.radioButton_cmpr.MouseCaptureChanged += new System.EventHandler(this.radioButton_cmpr_CheckedChanged);
+            this.radioButton_cmpr.MouseCaptureChanged += new System.EventHandler(this.radioButton_cmpr_MouseCaptureChanged);
             // 
             // buttonHW_win
             // 

@@ -324,13 +324,13 @@ namespace BYOCInterface
             SerialPort _serialPort;
             _serialPort = new SerialPort(CommPort, 19200, Parity.None, 8, StopBits.Two);
             uint[] data32bits = new uint[10];
-            int CntrToOpenCloseCommport;
-            for (CntrToOpenCloseCommport = 0; CntrToOpenCloseCommport < 10; CntrToOpenCloseCommport++)
-                data32bits[CntrToOpenCloseCommport] = 0;
+            int k;
+            for (k = 0; k < 10; k++)
+                data32bits[k] = 0;
             // first, convert the string to an int...
-            int som_int = int.Parse(actualAddressVal,
+            int address_int = int.Parse(actualAddressVal,
                            System.Globalization.NumberStyles.HexNumber);
-            actualAddressVal = convertToHex8String((som_int+incAdrsStep).ToString("X"));    // rebuild the correct address to the 32 bit form
+            actualAddressVal = convertToHex8String((address_int+incAdrsStep).ToString("X"));    // rebuild the correct address to the 32 bit form
             reverseActualAddressVal = reverseString(actualAddressVal);  // first reverse the reverseActualAddressVal to convert 
                                                                             // to big Endian before sending
             actualReadAddress.Text = actualAddressVal;
@@ -747,7 +747,7 @@ namespace BYOCInterface
                             noOfStepsWtErrors.ForeColor = Color.Red;
                         }
                     }
-                    catch (ArgumentNullException commandFileIsExhausted)  
+                    catch (ArgumentNullException compareFileIsExhausted)  
                     // compare file has no more data
                     {
                         if (noOfCompareErrs == 0)
@@ -897,7 +897,7 @@ namespace BYOCInterface
         /// Runs on mouse capture rather than on a check change. Any click on the button stops
         /// comparing by restoring the "none.dat" sentinel and unchecks it.
         /// </summary>
-        private void radioButton_cmpr_CheckedChanged(object sender, EventArgs e)
+        private void radioButton_cmpr_MouseCaptureChanged(object sender, EventArgs e)
         {
             fileToCompare = defaultCompareFilename;
             radioButton_cmpr.Checked = false;
@@ -1004,7 +1004,7 @@ namespace BYOCInterface
                                                               // also packed in RsRtRd & ALUOP_decoder & Funct & Rs_values & Rt_values
             Branch_pID_eq = Convert.ToInt32(hexInVal[4], 16); // packed Branch_pIF(29) & waddr_mux2_pID(19:15) & rc_tb(4:0)
                                                               // also packed in RegWrite & Rs_equals_Rt
-            string L_op = "";
+            string signals_text = "";
             int Rs_values =  (Instruction >> 24) & 0x1F;
             int Rt_values = (Instruction >> 16) & 0x1F;
             int Rd_values = (Instruction >> 8) & 0x1F;
@@ -1013,16 +1013,16 @@ namespace BYOCInterface
             int Rs_equals_Rt = Branch_pID_eq  & 0x1;
 
 
-            L_op = " pID signals ";
-            L_op += "\n ==================";
-            L_op += "\n Rs_values  =  " + Rs_values;
-            L_op += "\n Rt_values  =  " + Rt_values;
-            L_op += "\n Rd_values  =  " + Rd_values;
-            L_op += "\n Function_code   = " + Function_code;
-            L_op += "\n RegWrite   = " + RegWrite;
-            L_op += "\n Rs_equals_Rt = " + Rs_equals_Rt;
+            signals_text = " pID signals ";
+            signals_text += "\n ==================";
+            signals_text += "\n Rs_values  =  " + Rs_values;
+            signals_text += "\n Rt_values  =  " + Rt_values;
+            signals_text += "\n Rd_values  =  " + Rd_values;
+            signals_text += "\n Function_code   = " + Function_code;
+            signals_text += "\n RegWrite   = " + RegWrite;
+            signals_text += "\n Rs_equals_Rt = " + Rs_equals_Rt;
                         
-            return L_op;
+            return signals_text;
         }
         /// <summary>
         /// Unpacks readback 5: ALUSrcB in bit 28, the two ALUOP bits at bits 9..8, and funct in
@@ -1034,19 +1034,19 @@ namespace BYOCInterface
             Instruction = Convert.ToInt32(hexInVal[5], 16);  // packed inst_pEX istructi(30:22) & IR(16:0) & ALUOP_decoder & 6'bits
                                                               // also packed in RsRtRd & ALUOP_decoder & Funct & Rs_values & Rt_values
 
-            string L_op = "";
+            string signals_text = "";
             int ALUSrcB_code = (Instruction >> 28) & 0x1;
             int ALUOP_pEX = (Instruction >> 8) & 0x3;
             int Funct_pEX = (Instruction) & 0x3F;
 
 
-            L_op = " pEX signals ";
-            L_op += "\n ==================";
-            L_op += "\n ALUSrcB_code = "+ALUSrcB_code;
-            L_op += "\n ALUOP_pEX = " + ALUOP_pEX;
-            L_op += "\n Funct_pEX = " + Funct_pEX;
+            signals_text = " pEX signals ";
+            signals_text += "\n ==================";
+            signals_text += "\n ALUSrcB_code = "+ALUSrcB_code;
+            signals_text += "\n ALUOP_pEX = " + ALUOP_pEX;
+            signals_text += "\n Funct_pEX = " + Funct_pEX;
                         
-            return L_op;
+            return signals_text;
         }
         /// <summary>
         /// Readback 12 holds both the pMEM fields in its upper bits and the pWB fields in its lower
@@ -1057,21 +1057,21 @@ namespace BYOCInterface
             int Instruction;
             Instruction = Convert.ToInt32(hexInVal[12], 16); // packed pID(30:22,18:10,9:1,0) & rd_addr_pMEM(9:5) & ALUOP_decoder(8:7) & Funct_pMEM(5:0) 
                                                               // also packed in PCsrc_rst_pID(30) & P_PC_pID(29:27) & ALUOP_pID(8:7) & Funct_pID(5:0)
-            string L_op = "";
+            string signals_text = "";
             int MemWrite_pMem = (Instruction >> 31) & 0x1;
             int MemToReg_pMEM = (Instruction >> 28) & 0x1;
             int RegWrite_pMEM = (Instruction >> 24) & 0x1;
             int Rd_pMEM = (Instruction >> 16) & 0x1F;
 
 
-            L_op = " pMEM signals  ";
-            L_op += "\n =================";
-            L_op += "\n MemWrite_pMem = " + MemWrite_pMem;
-            L_op += "\n MemToReg_pMEM = " + MemToReg_pMEM;
-            L_op += "\n RegWrite_pMEM = " + RegWrite_pMEM;
-            L_op += "\n Rd_pMEM = " + Rd_pMEM;
+            signals_text = " pMEM signals  ";
+            signals_text += "\n =================";
+            signals_text += "\n MemWrite_pMem = " + MemWrite_pMem;
+            signals_text += "\n MemToReg_pMEM = " + MemToReg_pMEM;
+            signals_text += "\n RegWrite_pMEM = " + RegWrite_pMEM;
+            signals_text += "\n Rd_pMEM = " + Rd_pMEM;
 
-            return L_op;
+            return signals_text;
         }
 
         /// <summary>
@@ -1083,19 +1083,19 @@ namespace BYOCInterface
             int Instruction;
             Instruction = Convert.ToInt32(hexInVal[12], 16); // packed pID(30:22,18:10,9:1,0) & rd_addr_pMEM(9:5) & ALUOP_decoder(8:7) & Funct_pMEM(5:0) 
                                                               // also packed in PCsrc_rst_pID(30) & P_PC_pID(29:27) & ALUOP_pID(8:7) & Funct_pID(5:0)
-            string L_op = "";
+            string signals_text = "";
             int MemToReg_pWB = (Instruction >> 12) & 0x1;
             int RegWrite_pWB = (Instruction >> 8) & 0x1;
             int Rd_pWB = (Instruction ) & 0x1F;
 
 
-            L_op = " pWB signals  ";
-            L_op += "\n ==============";
-            L_op += "\n MemToReg_pWB = " + MemToReg_pWB;
-            L_op += "\n RegWrite_pWB = " + RegWrite_pWB;
-            L_op += "\n Rd_pWB = " + Rd_pWB;
+            signals_text = " pWB signals  ";
+            signals_text += "\n ==============";
+            signals_text += "\n MemToReg_pWB = " + MemToReg_pWB;
+            signals_text += "\n RegWrite_pWB = " + RegWrite_pWB;
+            signals_text += "\n Rd_pWB = " + Rd_pWB;
 
-            return L_op;
+            return signals_text;
         }
 
         /// <summary>
